@@ -11,7 +11,7 @@ namespace Ixtetor.Galralin.BranchManagement.Blazor.WebAssembly;
 [DependsOn(
     typeof(GalralinBranchManagementBlazorModule),
     typeof(GalralinFeatureManagementBlazorWebAssemblyModule),
-    typeof(Ixtetor.Galralin.BranchManagement.GalralinBranchManagementHttpApiClientModule)
+    typeof(GalralinBranchManagementHttpApiClientModule)
 )]
 public class GalralinBranchManagementBlazorWebAssemblyModule : GalralinModule
 {
